@@ -1,0 +1,75 @@
+using System;
+
+class Automobile
+{
+    private string model;
+    private int year;
+    private int mileage;
+
+    public void SetModel(string mP)
+    {
+        model = mP;
+    }
+
+    public string GetModel()
+    {
+        return model;
+    }
+
+    public void SetYear(int yP)
+    {
+        year = yP;
+    }
+
+    public int GetYear()
+    {
+        return year;
+    }
+
+    public void SetMileage(int mP)
+    {
+        mileage = mP;
+    }
+
+    public int GetMileage()
+    {
+        return mileage;
+    }
+
+    public Automobile(string moP, int yP, int miP)
+    {
+        model = moP;
+        year = yP;
+        mileage = miP;
+    }
+
+    public static double MilesToKm(int miP)
+    {
+        // The cast makes the product floating point, so kilometres keep their fraction. For
+        // example, 35369 miles gives 56920.74646.
+        return ((double) miP) * 1.60934;
+    }
+
+    public override string ToString()
+    {
+        // F gives two decimals in the current culture, even for the integer mileage: 35369 prints
+        // as 35369.00mi. and 56920.75km.
+        return year + " " + model + " " + string.Format("{0:F}", mileage)
+                + "mi. (" + string.Format("{0:F}", MilesToKm(mileage))
+                + "km.).";
+    }
+}
+
+class Program
+{
+    static void Main()
+    {
+        Automobile a = new Automobile("Acura", 2016, 35369);
+
+        Console.WriteLine("What is the model of the car?");
+        // ReadLine returns null at end of input, and a null model prints as empty text.
+        a.SetModel(Console.ReadLine());
+        Console.WriteLine(a);
+
+    }
+}
