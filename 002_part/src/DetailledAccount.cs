@@ -39,9 +39,9 @@ class DetailledAccount
 	/// <summary>
 	/// No check is made, so a withdrawal larger than the balance leaves it negative.
 	/// </summary>
-	public void Withdraw(decimal depositParam)
+	public void Withdraw(decimal withdrawalParam)
 	{
-		amount -= depositParam;
+		amount -= withdrawalParam;
 	}
 
 	public override String ToString()
