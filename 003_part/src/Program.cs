@@ -45,9 +45,9 @@ class Automobile
 
     public static double MilesToKm(int miP)
     {
-        // The cast makes the product floating point, so kilometres keep their fraction. For
+        // The product is floating point, so kilometres keep their fraction. For
         // example, 35369 miles gives 56920.74646.
-        return ((double) miP) * 1.60934;
+        return miP * 1.60934;
     }
 
     public override string ToString()
