@@ -6,9 +6,9 @@ class Automobile
     private int year;
     private int mileage;
 
-    public void SetModel(string mP)
+    public void SetModel(string modelP)
     {
-        model = mP;
+        model = modelP;
     }
 
     public string GetModel()
@@ -16,9 +16,9 @@ class Automobile
         return model;
     }
 
-    public void SetYear(int yP)
+    public void SetYear(int yearP)
     {
-        year = yP;
+        year = yearP;
     }
 
     public int GetYear()
@@ -26,9 +26,9 @@ class Automobile
         return year;
     }
 
-    public void SetMileage(int mP)
+    public void SetMileage(int mileageP)
     {
-        mileage = mP;
+        mileage = mileageP;
     }
 
     public int GetMileage()
@@ -36,18 +36,18 @@ class Automobile
         return mileage;
     }
 
-    public Automobile(string moP, int yP, int miP)
+    public Automobile(string modelP, int yearP, int mileageP)
     {
-        model = moP;
-        year = yP;
-        mileage = miP;
+        model = modelP;
+        year = yearP;
+        mileage = mileageP;
     }
 
-    public static double MilesToKm(int miP)
+    public static double MilesToKm(int milesP)
     {
         // The product is floating point, so kilometres keep their fraction. For
         // example, 35369 miles gives 56920.74646.
-        return miP * 1.60934;
+        return milesP * 1.60934;
     }
 
     public override string ToString()
